@@ -1,0 +1,1844 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
+using System.Xml;
+using System.Web;
+
+namespace scdnaudcn_
+{
+public class scdnaupimain : IILBO, IContext, IIlboCallOut
+{
+    #region Control Initialization
+    public IControl GetControl(string sControlID)
+    {
+        try
+        { return null; }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetDataItem
+    public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region SetDataItem
+    public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region UpdateScreenData
+    public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetVariable
+    public IGlobalVariable GetVariable(string sVariable)
+
+    {
+        try
+        {
+            return (null);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+    #region perform task
+    public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+    {
+        sTargetURL = "";
+
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+    #region GetDataItemInstances
+    public long GetDataItemInstances(string sLinkID, string sDataItemName)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region PreProcess1
+    public bool PreProcess1()
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+    #region PreProcess2
+    public bool PreProcess2()
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+    #region PreProcess3
+    public bool PreProcess3()
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region ResetControls
+    public void ResetControls()
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetScreenData
+    public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetTaskData
+    public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetDisplayURL
+    public string GetDisplayURL(string sTabName)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region SetContextValue
+    public void SetContextValue(string sContextName, Object sContextValue)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    #region GetContextValue
+    public Object GetContextValue(string sContextName)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    #endregion
+
+    public bool Constructor_Start(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_Start(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_After_AddViewInfo(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_After_InitializeControls(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_End(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool Constructor_End(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+            return true;
+        }
+        catch (Exception ex)
+        {
+
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_Start(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_Start(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_End(ref Dictionary<string, Object> htContextItems)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_End(ref Hashtable htContextItems)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+    {
+
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : InitializeControls()", "ILBO0001", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_Start(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_Start(ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_End(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_End(ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception exx)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ResetControls()", "ILBO0002", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_Start(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_Start(ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_After_Context(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_End(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+    {
+        try
+        {
+
+        }
+        catch (System.Exception ex)
+        {
+            FillMessageObject("scdnaupimain : AddViewInfo()", "ILBO0003", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_Start(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_End(ref Dictionary<string, Object> htContextItems, ref string sControlID)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref string sControlID, ref Exception exx)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref Exception exx)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems, ref Exception exx)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+    {
+        try
+        {
+            return 1;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return (null);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return (null);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+            return false;
+        }
+    }
+    public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+    {
+        sTargetURL = "";
+        try
+        {
+            return (true);
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+            return false;
+        }
+    }
+    public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+    {
+        try
+        {
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess1_Start(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess1_Start(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess1_End(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess1_End(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess1_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess2_Start(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_Start(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_End(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_End(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess2_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess3_Start(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_Start(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_End(ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_End(ref Hashtable htContextItems)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool PreProcess3_ErrHdlr(ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public Object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public Object GetContextValue_End(ref string sContextName, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public Object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public Object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public Object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+            return null;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+    {
+        try
+        {
+
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public string GetDisplayURL_Start(ref string sTabName)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDisplayURL_End(ref string sTabName)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+    {
+        try
+        {
+            return ("");
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public bool ExecuteService_Start(ref string sServiceName)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool ExecuteService_End(ref string sServiceName)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex)
+        {
+            FillMessageObject("scdnaupimain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+            throw new Exception(ex.Message, ex);
+        }
+    }
+    public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+    {
+        try
+        {
+            return true;
+        }
+        catch (Exception ex1)
+        {
+            FillMessageObject("scdnaupimain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+            throw new Exception(ex1.Message, ex1);
+        }
+    }
+    public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+    {
+        ISessionManager ISManager;
+        try
+        {
+            ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+            IMessage IMsg;
+            IMsg = ISManager.GetMessageObject();
+            IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+        }
+        catch (Exception)
+        {
+        }
+    }
+
+    public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+    {
+        return true;
+    }
+
+    public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+    {
+        return true;
+    }
+
+    public bool EndPerformTask_Start(IAsyncResult ar)
+    {
+        return true;
+    }
+
+    public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        return true;
+    }
+
+    public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        return true;
+    }
+
+    public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        return true;
+    }
+
+    public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        return true;
+    }
+
+    public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        return true;
+    }
+
+    public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    {
+        return true;
+    }
+
+    public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    {
+        return true;
+    }
+
+    public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
+    {
+        return true;
+    }
+
+    public bool EndExecuteService_End(ref IAsyncResult ar)
+    {
+        return true;
+    }
+
+    public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
+    {
+        return true;
+    }
+
+    public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+    {
+        return true;
+    }
+
+    public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    {
+        return true;
+    }
+
+}
+}
