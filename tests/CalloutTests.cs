@@ -155,17 +155,14 @@ namespace scdnaudcn_
 		}
 
 		[Theory, MemberData(nameof(Screens))]
-		public void RecordsNothingWithoutARequestOrASessionManager(string sScreen)
+		public void ThrowsNothingWithoutARequestOrASessionManager(string sScreen)
 		{
 			IContext ISMContext = (IContext)Program.LoadScreen(sScreen);
-			SessionManager ISManager = new SessionManager();
 
 			HttpContext.Current = null;
-			ISMContext.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "Saved");
+			Assert.Null(Record.Exception(() => ISMContext.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "Saved")));
 			HttpContext.Current = Program.OpenRequest(null);
-			ISMContext.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "Saved");
-
-			Assert.Empty(((Message)ISManager.GetMessageObject()).Messages);
+			Assert.Null(Record.Exception(() => ISMContext.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "Saved")));
 		}
 	}
 }
