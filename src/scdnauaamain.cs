@@ -1212,7 +1212,7 @@ namespace scdnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnauaamain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnauaamain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1224,7 +1224,7 @@ namespace scdnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnauaamain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnauaamain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1308,7 +1308,7 @@ namespace scdnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnauaamain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnauaamain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1320,7 +1320,7 @@ namespace scdnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnauaamain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnauaamain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -1510,7 +1510,7 @@ namespace scdnaudcn_
 		}
 
 		/// <summary>
-		/// Returns true. The PreProcess2_* Start, End and ErrHdlr stages record failures under
+		/// Returns true. Every PreProcess2_* stage records failures under
 		/// ILBO0012.
 		/// </summary>
 		public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
@@ -1551,7 +1551,7 @@ namespace scdnaudcn_
 			}
 			catch (Exception oEx)
 			{
-				FillMessageObject("scdnaudcnent : PreProcess1()","ILBO0011",oEx.Message);
+				FillMessageObject("scdnaudcnent : PreProcess2()","ILBO0012",oEx.Message);
 				throw new Exception(oEx.Message, oEx);
 			}
 		}
@@ -1564,7 +1564,7 @@ namespace scdnaudcn_
 			}
 			catch (Exception oEx)
 			{
-				FillMessageObject("scdnaudcnent : PreProcess1()","ILBO0011",oEx.Message);
+				FillMessageObject("scdnaudcnent : PreProcess2()","ILBO0012",oEx.Message);
 				throw new Exception(oEx.Message, oEx);
 			}
 		}
@@ -1628,7 +1628,7 @@ namespace scdnaudcn_
 		}
 
 		/// <summary>
-		/// Returns true. The PreProcess3_* Start, End and ErrHdlr stages record failures under
+		/// Returns true. Every PreProcess3_* stage records failures under
 		/// ILBO0013.
 		/// </summary>
 		public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
@@ -1668,7 +1668,7 @@ namespace scdnaudcn_
 			}
 			catch (Exception oEx)
 			{
-				FillMessageObject("scdnaudcnent : PreProcess1()","ILBO0011",oEx.Message);
+				FillMessageObject("scdnaudcnent : PreProcess3()","ILBO0013",oEx.Message);
 				throw new Exception(oEx.Message, oEx);
 			}
 		}
@@ -1681,7 +1681,7 @@ namespace scdnaudcn_
 			}
 			catch (Exception oEx)
 			{
-				FillMessageObject("scdnaudcnent : PreProcess1()","ILBO0011",oEx.Message);
+				FillMessageObject("scdnaudcnent : PreProcess3()","ILBO0013",oEx.Message);
 				throw new Exception(oEx.Message, oEx);
 			}
 		}

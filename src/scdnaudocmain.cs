@@ -1484,7 +1484,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaudocmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaudocmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1497,7 +1497,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaudocmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaudocmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1590,7 +1590,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaudocmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaudocmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1603,7 +1603,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnaudocmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnaudocmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1651,7 +1651,7 @@ using Ramco.VW.RT.Web.Controls;
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnaupaymain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnaupaymain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1666,7 +1666,7 @@ using Ramco.VW.RT.Web.Controls;
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnaupaymain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnaupaymain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1771,7 +1771,7 @@ using Ramco.VW.RT.Web.Controls;
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnaupaymain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnaupaymain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1786,7 +1786,7 @@ using Ramco.VW.RT.Web.Controls;
             }
             catch (System.Exception e)
             {
-                FillMessageObject("scdnaupaymain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("scdnaupaymain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
 

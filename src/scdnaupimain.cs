@@ -1266,7 +1266,7 @@ public class scdnaupimain : IILBO, IContext, IIlboCallOut
         }
         catch (Exception ex)
         {
-            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1278,7 +1278,7 @@ public class scdnaupimain : IILBO, IContext, IIlboCallOut
         }
         catch (Exception ex)
         {
-            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("scdnaupimain : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1362,7 +1362,7 @@ public class scdnaupimain : IILBO, IContext, IIlboCallOut
         }
         catch (Exception ex)
         {
-            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1374,7 +1374,7 @@ public class scdnaupimain : IILBO, IContext, IIlboCallOut
         }
         catch (Exception ex)
         {
-            FillMessageObject("scdnaupimain : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("scdnaupimain : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }

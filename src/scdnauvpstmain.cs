@@ -1510,7 +1510,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnauvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnauvpstmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 
@@ -1525,7 +1525,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnauvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnauvpstmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 
@@ -1628,7 +1628,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnauvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnauvpstmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 
@@ -1643,7 +1643,7 @@ namespace scdnaudcn_
             }
             catch (Exception ex)
             {
-                FillMessageObject("scdnauvpstmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("scdnauvpstmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 
