@@ -43,9 +43,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;           
+                return "";           
             }
             catch (Exception e)
             {
@@ -210,9 +208,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -627,8 +623,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -640,8 +635,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -653,8 +647,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -666,8 +659,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -679,8 +671,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -692,8 +683,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1614,8 +1604,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -1627,8 +1616,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -1640,8 +1628,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e)
             {

@@ -26,9 +26,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -43,9 +41,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -93,9 +89,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IGlobalVariable vwGlobalVariable = null;
-
-                return vwGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -238,9 +232,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -266,9 +258,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = true;
-
-                return sReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -282,11 +272,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -298,11 +284,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -314,11 +296,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -331,11 +309,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -348,11 +322,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -366,11 +336,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -383,11 +349,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -400,11 +362,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -690,8 +648,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -704,9 +661,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -720,9 +675,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -735,9 +688,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -751,9 +702,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -766,9 +715,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IControl vwControl = null;
-
-                return vwControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -782,9 +729,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -797,9 +742,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -813,9 +756,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -828,9 +769,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -844,9 +783,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -859,9 +796,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -875,9 +810,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -890,9 +823,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -906,9 +837,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -921,9 +850,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -937,9 +864,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -952,9 +877,7 @@ namespace scdnaudcn_
         {
             try
             {
-                long nValue = 1;
-
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1051,9 +974,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IGlobalVariable vwGlobalVariable = null;
-
-                return vwGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1065,9 +986,7 @@ namespace scdnaudcn_
         {
             try
             {
-                IGlobalVariable vwGlobalVariable = null;
-
-                return vwGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1081,9 +1000,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1097,9 +1014,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1113,9 +1028,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1129,9 +1042,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1145,9 +1056,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1161,9 +1070,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1178,9 +1085,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1194,9 +1099,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1211,9 +1114,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1227,9 +1128,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1244,9 +1143,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1260,9 +1157,7 @@ namespace scdnaudcn_
             sTargetURL = "";
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1384,9 +1279,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1399,9 +1292,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1414,9 +1305,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1429,9 +1318,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1444,9 +1331,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1459,9 +1344,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1475,9 +1358,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1489,9 +1370,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1504,9 +1383,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1519,9 +1396,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1535,9 +1410,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1549,9 +1422,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1564,9 +1435,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1578,9 +1447,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1593,9 +1460,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1607,9 +1472,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1622,9 +1485,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1637,9 +1498,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1653,9 +1512,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1667,9 +1524,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1682,9 +1537,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1696,9 +1549,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bReturn = true;
-
-                return bReturn;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1711,9 +1562,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1726,9 +1575,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1741,9 +1588,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1756,9 +1601,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1771,9 +1614,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1786,9 +1627,7 @@ namespace scdnaudcn_
         {
             try
             {
-                object sReturn = null;
-
-                return sReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1994,9 +1833,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2009,9 +1846,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2024,9 +1859,7 @@ namespace scdnaudcn_
         {
             try
             {
-                string sDisplayURL = "";
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -2039,9 +1872,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2053,9 +1884,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-
-                return bService;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2067,8 +1896,7 @@ namespace scdnaudcn_
         {
             try
             {
-                bool bService = true;
-                return bService;
+                return true;
             }
             catch (Exception ex1)
             {
