@@ -17,7 +17,6 @@ using Ramco;
 using netUtils = Ramco.VW.RT.Web.Utilities.Utils;
 using Ramco.VW.RT.Util.Config;
 using ConfigUtils = Ramco.VW.RT.Util.Config.Config;
-using System.Xml;
 using RowState = Ramco.VW.RT.State.State;
 using Ramco.VW.RT.Web.Core.Communication;
 

@@ -27,7 +27,7 @@ using Ramco.VW.RT.Web.Controls;
         {
             try
             {
-                return null;;                 
+                return null;                 
             }
             catch (System.Exception e)
             {
@@ -249,7 +249,7 @@ using Ramco.VW.RT.Web.Controls;
             }
         }
 
-        #endregion "InitializeControls() Method"
+        #endregion "ResetControls() Method"
 
         #endregion "InitializationOperation"
 
@@ -261,11 +261,11 @@ using Ramco.VW.RT.Web.Controls;
         {
            try
            {
-                ISessionManager ISessionObject = (ISessionManager)((HttpContext.Current)).Session["SessionManager"];
+                ISessionManager ISessionObject = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsgObject = ISessionObject.GetMessageObject();
                 IMsgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
              }
-            catch(System.Exception ex)
+            catch(System.Exception)
             {
             }
         }

@@ -36,7 +36,7 @@ namespace scdnaudcn_
             }
         }
 
-        //** Used to return the value of the Datatabse Column
+        //** Used to return the value of the Database Column
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
             try
@@ -51,7 +51,7 @@ namespace scdnaudcn_
             }
         }
 
-        //** Used to set the value in the Datatabse Column
+        //** Used to set the value in the Database Column
         public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
         {
             try
@@ -1910,8 +1910,7 @@ namespace scdnaudcn_
         {
             try
             {
-                HttpContext applicationContext = HttpContext.Current;
-                ISessionManager vwSManager = (ISessionManager)applicationContext.Session["SessionManager"];
+                ISessionManager vwSManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage vwMessage = vwSManager.GetMessageObject();
                 vwMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
